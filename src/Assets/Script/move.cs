@@ -106,6 +106,7 @@ public class move : MonoBehaviour {
 		}
 		if (other.gameObject.tag == "win") {
 			F1 = 1;
+			T = 10;
 			if (T>1){
 			Application.LoadLevel(4);
 				}
