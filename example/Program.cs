@@ -64,12 +64,11 @@ public static class Program {
 		float seconds = w[0] == "wait" ? float.Parse (w[1]) : 0;
 		do Frame (); while ((seconds -= Time.deltaTime) > Time.deltaTime / 2);
 		Transform c = objects[0].transform;
-		if (level == 1) return "level 1 music " + c.audio.isPlaying;
+		if (level == 1) return $"level 1 music {c.audio.time:F1}";
 		if (level == 2) return "level 2 picture " + c.renderer.material.mainTexture?.name;
 		if (level != 3) return "level " + level;
-		Transform FL = objects[0].GetComponent<move> ().FL;
 		return $"level 3 rabbit {c.position} {c.renderer.material.mainTexture.name} add {move.add:F1} bdd {move.bdd:F1}"
 			+ $" bar {objects[1].GetComponent<HPcontroller> ().abar.transform.localScale} force {c.rigidbody.force}"
-			+ $" wave {objects[2].GetComponent<wave> ().target.eulerAngles.x:F1} FL {FL.position} {FL.renderer.material.mainTexture?.name}";
+			+ $" wave {objects[2].GetComponent<wave> ().target.eulerAngles.x:F1}";
 	}
 }

@@ -17,7 +17,9 @@ namespace UnityEngine {
 	public class Renderer : Component { public Material material = new (); }
 	public class AudioSource : Component {
 		public bool isPlaying;
-		public void Play () { isPlaying = true; }
+		public float time;
+		public void Play () { isPlaying = true; time = 0; }
+		void Update () { if (isPlaying) time += Time.deltaTime; }
 	}
 	public class Rigidbody : Component {
 		public Vector3 force;

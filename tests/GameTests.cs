@@ -3,7 +3,6 @@ using Xunit;
 
 public class GameTests {
 	public GameTests () {
-		move.add = move.bdd = move.F = 0;
 		Input.held.Clear ();
 	}
 
@@ -29,7 +28,7 @@ public class GameTests {
 	[Fact]
 	public void Music () {
 		Load (1);
-		Assert.EndsWith ("True", Type ("wait 0"));
+		Assert.EndsWith ("0.1", Type ("wait 0.1"));
 	}
 
 	[Fact]
@@ -55,6 +54,8 @@ public class GameTests {
 		Assert.Contains ("add 0.0 bdd 0.0 bar (7.0, 1.0, 0.0) force (0.0, 240.0, 0.0)", Type ("release up"));
 		Assert.Contains ("bar (7.0, 1.0, 12.0)", Type ("press up", "wait 0.9"));
 		Assert.Contains ("add 20.0 bdd 20.0", Type ("wait 0.72"));
+		Load (3);
+		Assert.Contains ("add 0.0 bdd 0.0", Type ("wait 0"));
 	}
 
 	[Fact]
@@ -71,8 +72,9 @@ public class GameTests {
 	[Fact]
 	public void Wave () {
 		Load (3);
-		Assert.Contains ("wave 150.0", Type ("wait 0.5"));
 		Assert.Contains ("wave 146.0", Type ("hit SG"));
+		Load (3);
+		Assert.Contains ("wave 150.0", Type ("wait 0.5"));
 	}
 
 	[Fact]

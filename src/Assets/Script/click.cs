@@ -6,7 +6,7 @@ public class click : MonoBehaviour {
 	}
 	
 	void Update () {
-		audio.Play ();
+		if (!audio.isPlaying) audio.Play ();
 	}
 	void OnMouseDown(){
 				Application.LoadLevel (2);

@@ -23,6 +23,7 @@ public class move : MonoBehaviour {
 	void Start () {
 		cube.renderer.material.mainTexture = rab1;
 		T = 0;
+		add = bdd = F = 0;
 	}
 	
 	void Update () {
