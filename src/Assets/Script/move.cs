@@ -48,8 +48,7 @@ public class move : MonoBehaviour {
 		if (bdd >= 800f) {
 			bdd = 0;
 		}
-		Vector3 SP1 = cube.position;
-		if (SP1.y > 35f) {
+		if (cube.position.y > 35f) {
 			speed = 5;
 			T = 0;
 		}
